@@ -27,18 +27,18 @@ namespace MotaStart
         //加载配置文件
         private void MainForm_Load(object sender, EventArgs e)
         {
-            XmlDocument constCode = new XmlDocument();
+            XmlDocument config = new XmlDocument();
             sel = -1;
             GamePath = new string[6];
             //打开配置文档
-            constCode.Load("startConfig.xml");
+            config.Load("startConfig.xml");
 
-            this.Text = constCode.GetElementsByTagName("Title")[0].InnerText;
-            LblDesc.Text = constCode.GetElementsByTagName("MainDesc")[0].InnerText;
+            this.Text = config.GetElementsByTagName("Title")[0].InnerText;
+            LblDesc.Text = config.GetElementsByTagName("MainDesc")[0].InnerText;
             //添加游戏项
             string name;
             string desc;
-            foreach (XmlNode item in constCode.GetElementsByTagName("Game"))
+            foreach (XmlNode item in config.GetElementsByTagName("Game"))
             {
                  name = item.Attributes["name"].InnerText;
                  desc = item.Attributes["desc"].InnerText;
